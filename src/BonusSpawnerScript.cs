@@ -44,7 +44,8 @@ public class BonusSpawnerScript : MonoBehaviour
     public void StartInvokeBonus()
     {
         // "Spawn" is found by name, and the timings are read only here, so changes apply after a
-        // cancel and restart. A second call without cancelling stacks schedules.
+        // restart.
+        CancelInvokeBonus();
         InvokeRepeating("Spawn", this.spawnTimeSec, this.repeatRateSec);
     }
 
