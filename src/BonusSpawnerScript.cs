@@ -29,13 +29,13 @@ public class BonusSpawnerScript : MonoBehaviour
 
     private void Spawn() //create bonuses
     {
-        float maxX = 3f;
-        float minX = -3f;
+        float maxY = 3f;
+        float minY = -3f;
 
         // Ticks after death place nothing, and the timer keeps running.
         if (BirdScript.instance.isAlive)
         {
-            var _position = new Vector3(transform.position.x, Random.Range(maxX, minX), 0f);
+            var _position = new Vector3(transform.position.x, Random.Range(maxY, minY), 0f);
             var _bonus = Instantiate(prefab, _position, Quaternion.identity);
             _bonus.transform.parent = spawnParent.transform;
         }
