@@ -9,8 +9,6 @@ public class BonusSpawnerScript : MonoBehaviour
     private float repeatRateSec = 8f;
     private float spawnTimeSec = 5f;
 
-    public BonusSpawnerScript() { }
-
     public float RepeatRateSec { get { return repeatRateSec; } set { repeatRateSec = value; } }
     public float SpawnTimeSec { get { return spawnTimeSec; } set { spawnTimeSec = value; } }
 
